@@ -250,7 +250,7 @@ namespace AmazonFPS.BussinessLayer
             else if (payResponse.Status.Equals(AmazonFPS.com.amazonaws.fps.ResponseStatus.Failure))
             {
                 amazonPaymentInfo.IsSuccess = false;
-                amazonPaymentInfo.Message = string.Format("Error message : {0}", string.Concat(payResponse.Errors));
+                amazonPaymentInfo.Message = string.Format("Error message : {0}", string.Concat((object[])payResponse.Errors));
             }
 
             return amazonPaymentInfo;

@@ -442,4 +442,213 @@ namespace AmazonFPS.com.amazonaws.fps {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1378")]
     public delegate void WriteOffDebtCompletedEventHandler(object sender, WriteOffDebtCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1378")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [WebServiceBinding(Name="AmazonFPSBinding", Namespace="http://fps.amazonaws.com/doc/2007-01-08/")]
+    public partial class AmazonFPSWse : SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        [SoapDocumentMethod("http://fps.amazonaws.com/doc/2007-01-08/InstallPaymentInstruction", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Bare)]
+        [return: XmlElement("InstallPaymentInstructionResponse", Namespace="http://fps.amazonaws.com/doc/2007-01-08/")]
+        public InstallPaymentInstructionResponse InstallPaymentInstruction([XmlElement("InstallPaymentInstruction", Namespace="http://fps.amazonaws.com/doc/2007-01-08/")] InstallPaymentInstructionRequest InstallPaymentInstruction1) {
+            object[] results = this.Invoke("InstallPaymentInstruction", new object[] {
+                        InstallPaymentInstruction1});
+            return ((InstallPaymentInstructionResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        [SoapDocumentMethod("http://fps.amazonaws.com/doc/2007-01-08/Pay", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Bare)]
+        [return: XmlElement("PayResponse", Namespace="http://fps.amazonaws.com/doc/2007-01-08/")]
+        public PayResponse Pay([XmlElement("Pay", Namespace="http://fps.amazonaws.com/doc/2007-01-08/")] PayRequest Pay1) {
+            object[] results = this.Invoke("Pay", new object[] {
+                        Pay1});
+            return ((PayResponse)(results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://fps.amazonaws.com/doc/2007-01-08/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1378")]
+    public partial class InstallPaymentInstructionRequest {
+        
+        /// <remarks/>
+        public string PaymentInstruction;
+        
+        /// <remarks/>
+        public string TokenFriendlyName;
+        
+        /// <remarks/>
+        public string CallerReference;
+        
+        /// <remarks/>
+        public TokenType TokenType;
+    }
+    
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://fps.amazonaws.com/doc/2007-01-08/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1378")]
+    public partial class InstallPaymentInstructionResponse {
+        
+        /// <remarks/>
+        public string TokenId;
+        
+        /// <remarks/>
+        public ResponseStatus Status;
+        
+        /// <remarks/>
+        [XmlElement("Errors")]
+        public ServiceError[] Errors;
+    }
+    
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://fps.amazonaws.com/doc/2007-01-08/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1378")]
+    public partial class PayRequest {
+        
+        /// <remarks/>
+        public string SenderTokenId;
+        
+        /// <remarks/>
+        public string RecipientTokenId;
+        
+        /// <remarks/>
+        public string CallerTokenId;
+        
+        /// <remarks/>
+        public Amount TransactionAmount;
+        
+        /// <remarks/>
+        public ChargeFeeTo ChargeFeeTo;
+        
+        /// <remarks/>
+        public string CallerReference;
+        
+        /// <remarks/>
+        public DateTime TransactionDate;
+        
+        /// <remarks/>
+        public string CallerDescription;
+        
+        /// <remarks/>
+        public string RecipientDescription;
+        
+        /// <remarks/>
+        public string RecipientReference;
+        
+        /// <remarks/>
+        public string SenderDescription;
+        
+        /// <remarks/>
+        public string SenderReference;
+    }
+    
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://fps.amazonaws.com/doc/2007-01-08/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1378")]
+    public partial class Amount {
+        
+        /// <remarks/>
+        public CurrencyCode CurrencyCode;
+        
+        /// <remarks/>
+        [XmlElement("Amount")]
+        public string Amount1;
+    }
+    
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://fps.amazonaws.com/doc/2007-01-08/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1378")]
+    public partial class PayResponse {
+        
+        /// <remarks/>
+        public TransactionResponse TransactionResponse;
+        
+        /// <remarks/>
+        public ResponseStatus Status;
+        
+        /// <remarks/>
+        [XmlElement("Errors")]
+        public ServiceError[] Errors;
+    }
+    
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://fps.amazonaws.com/doc/2007-01-08/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1378")]
+    public partial class TransactionResponse {
+        
+        /// <remarks/>
+        public string TransactionId;
+        
+        /// <remarks/>
+        public TransactionStatus Status;
+        
+        /// <remarks/>
+        public string StatusDetail;
+    }
+    
+    /// <remarks/>
+    [Serializable()]
+    [XmlType(Namespace="http://fps.amazonaws.com/doc/2007-01-08/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1378")]
+    public partial class ServiceError {
+        
+        /// <remarks/>
+        public ErrorType ErrorType;
+        
+        /// <remarks/>
+        public bool IsRetriable;
+        
+        /// <remarks/>
+        public string ErrorCode;
+        
+        /// <remarks/>
+        public string ReasonText;
+        
+        /// <summary>
+        /// The code and the reason text, as ProcessPayment shows a failure.
+        /// </summary>
+        public override string ToString() {
+            return string.Format("{0}: {1}", this.ErrorCode, this.ReasonText);
+        }
+    }
+    
+    // The arguments of the completed events above: nothing raises them.
+    public partial class PayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal PayCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class CancelTokenCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal CancelTokenCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class DiscardResultsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal DiscardResultsCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class FundPrepaidCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal FundPrepaidCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetAccountActivityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetAccountActivityCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetAccountBalanceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetAccountBalanceCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetAllCreditInstrumentsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetAllCreditInstrumentsCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetAllPrepaidInstrumentsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetAllPrepaidInstrumentsCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetDebtBalanceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetDebtBalanceCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetOutstandingDebtBalanceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetOutstandingDebtBalanceCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetPaymentInstructionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetPaymentInstructionCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetPrepaidBalanceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetPrepaidBalanceCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetResultsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetResultsCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetTokenByCallerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetTokenByCallerCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetTokenUsageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetTokenUsageCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetTokensCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetTokensCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetTotalPrepaidLiabilityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetTotalPrepaidLiabilityCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class GetTransactionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal GetTransactionCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class InstallPaymentInstructionBatchCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal InstallPaymentInstructionBatchCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class InstallPaymentInstructionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal InstallPaymentInstructionCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class PayBatchCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal PayBatchCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class RefundCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal RefundCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class ReserveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal ReserveCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class RetryTransactionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal RetryTransactionCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class SettleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal SettleCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class SettleDebtCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal SettleDebtCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class SubscribeForCallerNotificationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal SubscribeForCallerNotificationCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class UnSubscribeForCallerNotificationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal UnSubscribeForCallerNotificationCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
+    public partial class WriteOffDebtCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs { internal WriteOffDebtCompletedEventArgs(Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { } }
 }
