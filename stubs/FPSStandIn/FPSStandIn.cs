@@ -65,15 +65,16 @@ namespace AmazonFPS.Stubs
             string operation = request.Name.LocalName;
             bool pay = (operation == "Pay");
             string id = Guid.NewGuid().ToString();
-            string got = pay ? string.Format("sender {0}, caller {1}, recipient {2}, amount {3}", Value(request, "SenderTokenId"), Value(request, "CallerTokenId"), Value(request, "RecipientTokenId"), Value(request, "Amount")) : Value(request, "PaymentInstruction");
+            string reference = Value(request, "CallerReference"), sender = Value(request, "SenderTokenId"), amount = Value(request, "Amount");
+            string got = pay ? string.Format("sender {0}, caller {1}, recipient {2}, amount {3}", sender, Value(request, "CallerTokenId"), Value(request, "RecipientTokenId"), amount) : Value(request, "PaymentInstruction");
             string errorCode = null, reasonText = null;
             XElement response = new XElement(Fps + operation + "Response");
             lock (Tokens)
             {
-                if (!m_CallerReferences.Add(Value(request, "CallerReference")))
+                if (!m_CallerReferences.Add(reference))
                 {
                     errorCode = "DuplicateRequest";
-                    reasonText = "The CallerReference " + Value(request, "CallerReference") + " was used before.";
+                    reasonText = "The CallerReference " + reference + " was used before.";
                 }
                 else if (!pay)
                 {
@@ -83,13 +84,13 @@ namespace AmazonFPS.Stubs
                 else if (!Paid)
                 {
                     errorCode = "PaymentDeclined";
-                    reasonText = string.Format("The stand-in collects no payment: sender token {0}, amount {1} not charged.", Value(request, "SenderTokenId"), Value(request, "Amount"));
+                    reasonText = string.Format("The stand-in collects no payment: sender token {0}, amount {1} not charged.", sender, amount);
                 }
             }
             string status = (errorCode == null) ? "Success" : "Failure";
             if (pay)
             {
-                string detail = (errorCode == null) ? string.Format("Paid {0} {1} with sender token {2}", Value(request, "CurrencyCode"), Value(request, "Amount"), Value(request, "SenderTokenId")) : reasonText;
+                string detail = (errorCode == null) ? string.Format("Paid {0} {1} with sender token {2}", Value(request, "CurrencyCode"), amount, sender) : reasonText;
                 response.Add(new XElement(Fps + "TransactionResponse", new XElement(Fps + "TransactionId", id), new XElement(Fps + "Status", status), new XElement(Fps + "StatusDetail", detail)));
             }
             response.Add(new XElement(Fps + "Status", status));
