@@ -47,6 +47,8 @@ namespace AmazonFPS.BussinessLayer
                
             AccountFPSInfo.CallerToken = CallerToken;
             AccountFPSInfo.RecipientToken = RecipientToken;
+            AmazonFPSInfoObj.CallerToken = CallerToken;
+            AmazonFPSInfoObj.RecipientToken = RecipientToken;
 
             return AmazonFPSInfoObj;
         }
@@ -105,9 +107,7 @@ namespace AmazonFPS.BussinessLayer
 
             //Sorted TranscationInfo paramesters.
             SortedDictionary<string, string> parameters = new SortedDictionary<string, string>();
-            // double.ToString uses the current culture, so the amount text depends on the
-            // machine's regional settings.
-            parameters.Add("transactionAmount", amout.ToString());
+            parameters.Add("transactionAmount", amout.ToString(System.Globalization.CultureInfo.InvariantCulture));
             parameters.Add("callerKey", AccountFPSInfo.AWSAccessKeyID);
             parameters.Add("callerReference", Settings.CallerReference);
             parameters.Add("pipelineName", pipeLineName);
@@ -130,7 +130,7 @@ namespace AmazonFPS.BussinessLayer
 
         /// <summary>
         /// Appends the parameters as a query string, with '?' before the first and '&amp;' before
-        /// the rest. Values are appended as given, without encoding.
+        /// the rest. Values are URL-encoded as they are signed.
         /// </summary>
         public static string ConstructSignedURL(string cbuiPipelineUrl, SortedDictionary<string, string> parameters)
         {
@@ -139,7 +139,7 @@ namespace AmazonFPS.BussinessLayer
             bool first = true;
             foreach (KeyValuePair<string, string> param in parameters)
             {
-                buf.AppendFormat("{2}{0}={1}", param.Key, param.Value, (first ? "?" : "&"));
+                buf.AppendFormat("{2}{0}={1}", param.Key, PrepareUrlEncode(param.Value), (first ? "?" : "&"));
                 first = false;
             }
 
@@ -217,8 +217,8 @@ namespace AmazonFPS.BussinessLayer
             payRequest.RecipientTokenId = AccountFPSInfo.RecipientToken;
             payRequest.SenderTokenId = amazonFPSSenderInfo.SenderToken;
             AmazonFPS.com.amazonaws.fps.Amount transactionAmount = new AmazonFPS.com.amazonaws.fps.Amount();
-            // The amount is formatted with the current culture, as in SignIn.
-            transactionAmount.Amount1 = amountRaw.ToString();
+            // The amount is formatted with the invariant culture, as in SignIn.
+            transactionAmount.Amount1 = amountRaw.ToString(System.Globalization.CultureInfo.InvariantCulture);
             payRequest.TransactionAmount = transactionAmount;
 
             payRequest.ChargeFeeTo = amazonFPSSenderInfo.ChargeFeeTo;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
@@ -34,24 +35,37 @@ namespace AmazonFPS.Tests
         [Fact]
         public void SignInBuildsTheSignedUrl()
         {
-            string url = AmazonFPSManager.SignIn("a b/c", 25, "CC");
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            string url;
+            try
+            {
+                url = AmazonFPSManager.SignIn("a b/c&x=1", 25.5, "CC");
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
 
             Match match = Regex.Match(url, "callerReference=([^&]+)&.*recipientToken=([^&]+)&");
-            string parameters = "callerKey=TestAccessKeyID&callerReference=" + match.Groups[1].Value + "&paymentMethod=CC&paymentReason={0}&pipelineName=SingleUse&recipientToken=" + match.Groups[2].Value + "&returnURL={1}&transactionAmount=25";
+            string parameters = "callerKey=TestAccessKeyID&callerReference=" + match.Groups[1].Value + "&paymentMethod=CC&paymentReason={0}&pipelineName=SingleUse&recipientToken=" + match.Groups[2].Value + "&returnURL={1}&transactionAmount=25.5";
+            parameters = string.Format(parameters, "a+b%2Fc%26x%3D1", "http%3A%2F%2Flocalhost%2Freturn");
             string signature;
             using (HMACSHA1 hmac = new HMACSHA1(Encoding.ASCII.GetBytes("TestSecretAccessKey")))
             {
-                signature = Convert.ToBase64String(hmac.ComputeHash(Encoding.ASCII.GetBytes("/cobranded-ui/actions/start?" + string.Format(parameters, "a+b%2Fc", "http%3A%2F%2Flocalhost%2Freturn"))));
+                signature = Convert.ToBase64String(hmac.ComputeHash(Encoding.ASCII.GetBytes("/cobranded-ui/actions/start?" + parameters)));
             }
-            Assert.Equal("http://localhost/cobranded-ui/actions/start?awsSignature=" + signature + "&" + string.Format(parameters, "a b/c", "http://localhost/return"), url);
+            Assert.Equal("http://localhost/cobranded-ui/actions/start?awsSignature=" + Uri.EscapeDataString(signature) + "&" + parameters, url);
         }
 
         [Fact]
         public void SetupInstallsTheRecipientTokenThatSignInCarries()
         {
-            AmazonFPSManager.Setup(KeyStore, "standin");
+            AmazonFPSInfo info = AmazonFPSManager.Setup(KeyStore, "standin");
 
             Assert.Equal("MyRole == 'Recipient';", StandIn.Tokens[RecipientToken()]);
+            Assert.Equal(RecipientToken(), info.RecipientToken);
+            Assert.Equal("MyRole == 'Caller';", StandIn.Tokens[info.CallerToken]);
         }
 
         [Fact]
@@ -70,24 +84,27 @@ namespace AmazonFPS.Tests
             sender.SenderToken = "SenderToken1";
             sender.ChargeFeeTo = AmazonFPS.com.amazonaws.fps.ChargeFeeTo.Recipient;
 
-            AmazonPaymentInfo unpaid = AmazonFPSManager.ProcessPayment(sender, 25);
-            StandIn.Paid = true;
-            AmazonPaymentInfo paid;
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            AmazonPaymentInfo unpaid, paid;
             try
             {
-                paid = AmazonFPSManager.ProcessPayment(sender, 25);
+                unpaid = AmazonFPSManager.ProcessPayment(sender, 25.5);
+                StandIn.Paid = true;
+                paid = AmazonFPSManager.ProcessPayment(sender, 25.5);
             }
             finally
             {
                 StandIn.Paid = false;
+                CultureInfo.CurrentCulture = culture;
             }
 
             Assert.False(unpaid.IsSuccess);
             Assert.Equal("Failure", unpaid.TransectionStatus);
-            Assert.Equal("Error message : PaymentDeclined: The stand-in collects no payment: sender token SenderToken1, amount 25 not charged.", unpaid.Message);
+            Assert.Equal("Error message : PaymentDeclined: The stand-in collects no payment: sender token SenderToken1, amount 25.5 not charged.", unpaid.Message);
             Assert.True(paid.IsSuccess);
             Assert.Equal("Success", paid.TransectionStatus);
-            Assert.Equal("Status detail : Paid USD 25 with sender token SenderToken1", paid.Message);
+            Assert.Equal("Status detail : Paid USD 25.5 with sender token SenderToken1", paid.Message);
             Assert.NotEqual(unpaid.TransectionId, paid.TransectionId);
         }
 
